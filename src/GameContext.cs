@@ -19,7 +19,7 @@ public class GameContext : MonoBehaviour
         // setup runs once.
         if (gameContext)
         {
-            UnityEngine.Object.Destroy(gameObject);
+            Destroy(gameObject);
             return;
         }
         gameContext = this;

@@ -1,4 +1,4 @@
-// Does the engine's part: loads a GameContext as a scene would.
+// Loads a GameContext as a scene would.
 using System;
 using System.Reflection;
 

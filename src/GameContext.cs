@@ -13,8 +13,7 @@ public class GameContext : MonoBehaviour
     public PlayShare[] prefabs;
     void Awake()
     {
-        // -1 keeps the screen from ever sleeping.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // A later copy destroys itself and returns early, so the first instance stays global and
         // setup runs once.
         if (gameContext)
